@@ -1,9 +1,5 @@
 using System.Linq;
 using Crestron.SimplSharp;                          	// For Basic SIMPL# Classes
-using Crestron.SimplSharpPro;                       	// For Basic SIMPL#Pro classes
-using Crestron.SimplSharpPro.CrestronThread;        	// For Threading
-using Crestron.SimplSharpPro.Diagnostics;		    	// For System Monitor Access
-using Crestron.SimplSharp.CrestronSockets;
 using Crestron.Logos.SplusLibrary;
 using Crestron.Logos.SplusObjects;
 using LANMERO.Unity.SimplSharp;

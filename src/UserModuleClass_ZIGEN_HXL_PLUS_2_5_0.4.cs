@@ -1,7 +1,7 @@
 using System;
 using Crestron.SimplSharp;
-using AET.Zigen.HxlPlus;
-using AET.Zigen.HxlPlus.ApiObjects;
+using LANMERO.Zigen.HxlPlus;
+using LANMERO.Zigen.HxlPlus.ApiObjects;
 using Crestron.Logos.SplusLibrary;
 using Crestron.Logos.SplusObjects;
 
@@ -1065,6 +1065,281 @@ private object HIGH_PASS_OnChange_35(Object __EventInfo__)
     
 }
 
- 
+private object HIGH_PASS_TOGGLE_OnPush_36(Object __EventInfo__)
+
+    { 
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+    try
+    {
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+        ushort INDEX = 0;
+        
+        
+        __context__.SourceCodeLine = 382;
+        INDEX = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ; 
+        __context__.SourceCodeLine = 382;
+        RCA [ INDEX ] . HighPassToggle ( ) ; 
+        
+    }
+        
+    catch (Exception __splus_exception__) { ObjectCatchHandler(__splus_exception__); }
+        finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+        return this;
+    
+}
+
+private object HIGH_PASS_ON_OnPush_37(Object __EventInfo__)
+
+    { 
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+    try
+    {
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+        ushort INDEX = 0;
+        
+        
+        __context__.SourceCodeLine = 383;
+        INDEX = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ; 
+        __context__.SourceCodeLine = 383;
+        RCA [ INDEX ] . HighPass = (ushort) ( 1 ) ; 
+        
+    }
+        
+    catch (Exception __splus_exception__) { ObjectCatchHandler(__splus_exception__); }
+        finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+        return this;
+    
+}
+
+private object HIGH_PASS_OFF_OnPush_38(Object __EventInfo__)
+
+    { 
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+    try
+    {
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+        ushort INDEX = 0;
+        
+        
+        __context__.SourceCodeLine = 384;
+        INDEX = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ; 
+        __context__.SourceCodeLine = 384;
+        RCA [ INDEX ] . HighPass = (ushort) ( 0 ) ; 
+        
+    }
+        
+    catch (Exception __splus_exception__) { ObjectCatchHandler(__splus_exception__); }
+        finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+        return this;
+    
+}
+
+private object BAND115_OnChange_39(Object __EventInfo__)
+
+    { 
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+    try
+    {
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+        ushort INDEX = 0;
+        
+        
+        __context__.SourceCodeLine = 385;
+        INDEX = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ; 
+        __context__.SourceCodeLine = 385;
+        RCA [ INDEX ] . Band115 . Value = (short) ( BAND115[ INDEX ] .ShortValue ) ; 
+        
+    }
+        
+    catch (Exception __splus_exception__) { ObjectCatchHandler(__splus_exception__); }
+        finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+        return this;
+    
+}
+
+private object BAND330_OnChange_40(Object __EventInfo__)
+
+    { 
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+    try
+    {
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+        ushort INDEX = 0;
+        
+        
+        __context__.SourceCodeLine = 386;
+        INDEX = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ; 
+        __context__.SourceCodeLine = 386;
+        RCA [ INDEX ] . Band330 . Value = (short) ( BAND330[ INDEX ] .ShortValue ) ; 
+        
+    }
+        
+    catch (Exception __splus_exception__) { ObjectCatchHandler(__splus_exception__); }
+        finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+        return this;
+    
+}
+
+private object BAND990_OnChange_41(Object __EventInfo__)
+
+    { 
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+    try
+    {
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+        ushort INDEX = 0;
+        
+        
+        __context__.SourceCodeLine = 387;
+        INDEX = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ; 
+        __context__.SourceCodeLine = 387;
+        RCA [ INDEX ] . Band990 . Value = (short) ( BAND990[ INDEX ] .ShortValue ) ; 
+        
+    }
+        
+    catch (Exception __splus_exception__) { ObjectCatchHandler(__splus_exception__); }
+        finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+        return this;
+    
+}
+
+private object BAND3000_OnChange_42(Object __EventInfo__)
+
+    { 
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+    try
+    {
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+        ushort INDEX = 0;
+        
+        
+        __context__.SourceCodeLine = 388;
+        INDEX = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ; 
+        __context__.SourceCodeLine = 388;
+        RCA [ INDEX ] . Band3000 . Value = (short) ( BAND3000[ INDEX ] .ShortValue ) ; 
+        
+    }
+        
+    catch (Exception __splus_exception__) { ObjectCatchHandler(__splus_exception__); }
+        finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+        return this;
+    
+}
+
+private object BAND9900_OnChange_43(Object __EventInfo__)
+
+    { 
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+    try
+    {
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+        ushort INDEX = 0;
+        
+        
+        __context__.SourceCodeLine = 389;
+        INDEX = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ; 
+        __context__.SourceCodeLine = 389;
+        RCA [ INDEX ] . Band9900 . Value = (short) ( BAND9900[ INDEX ] .ShortValue ) ; 
+        
+    }
+        
+    catch (Exception __splus_exception__) { ObjectCatchHandler(__splus_exception__); }
+        finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+        return this;
+    
+}
+
+private object BASS_OnChange_44(Object __EventInfo__)
+
+    { 
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+    try
+    {
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+        ushort INDEX = 0;
+        
+        
+        __context__.SourceCodeLine = 390;
+        INDEX = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ; 
+        __context__.SourceCodeLine = 390;
+        RCA [ INDEX ] . Bass . Value = (short) ( BASS[ INDEX ] .ShortValue ) ; 
+        
+    }
+        
+    catch (Exception __splus_exception__) { ObjectCatchHandler(__splus_exception__); }
+        finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+        return this;
+    
+}
+
+private object TREBLE_OnChange_45(Object __EventInfo__)
+
+    { 
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+    try
+    {
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+        ushort INDEX = 0;
+        
+        
+        __context__.SourceCodeLine = 391;
+        INDEX = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ; 
+        __context__.SourceCodeLine = 391;
+        RCA [ INDEX ] . Treble . Value = (short) ( TREBLE[ INDEX ] .ShortValue ) ; 
+        
+    }
+        
+    catch (Exception __splus_exception__) { ObjectCatchHandler(__splus_exception__); }
+        finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+        return this;
+    
+}
+
+private object BASS_LEVEL_OnChange_46(Object __EventInfo__)
+
+    { 
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+    try
+    {
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+        ushort INDEX = 0;
+        
+        
+        __context__.SourceCodeLine = 392;
+        INDEX = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ; 
+        __context__.SourceCodeLine = 392;
+        RCA [ INDEX ] . BassLevel = (ushort) ( BASS_LEVEL[ INDEX ] .UshortValue ) ; 
+        
+    }
+        
+    catch (Exception __splus_exception__) { ObjectCatchHandler(__splus_exception__); }
+        finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+        return this;
+    
+}
+
+private object SURROUND_LEVEL_OnChange_47(Object __EventInfo__)
+
+    { 
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
+    try
+    {
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+        ushort INDEX = 0;
+        
+        
+        __context__.SourceCodeLine = 393;
+        INDEX = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ; 
+        __context__.SourceCodeLine = 393;
+        RCA [ INDEX ] . SurroundLevel = (ushort) ( SURROUND_LEVEL[ INDEX ] .UshortValue ) ; 
+        
+    }
+        
+    catch (Exception __splus_exception__) { ObjectCatchHandler(__splus_exception__); }
+        finally { ObjectFinallyHandler( __SignalEventArg__ ); }
+        return this;
+    
+}
+
 }
 }

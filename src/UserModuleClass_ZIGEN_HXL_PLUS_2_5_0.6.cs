@@ -20,6 +20,8 @@ namespace UserModule_ZIGEN_HXL_PLUS_2_5_0
             // The NVRAM wrapper is created here, but its attribute list is filled only at the end,
             // after every field it may describe has been assigned.
             _SplusNVRAM = new SplusNVRAM( this );
+            HXL = new LANMERO.Zigen.HxlPlus.HxlPlus();
+            RCA = new LANMERO.Zigen.HxlPlus.ApiObjects.AudioSettings[ 13 ];
             
             // Each single signal is built and then added to its list under the same number it was
             // built with. The list is keyed by that number, so a number must not be reused by two

@@ -1,8 +1,8 @@
 namespace UserModule_ZIGEN_HXL_PLUS_2_5_0
 {
-    using AET.Unity.RestClient;
-    using AET.Zigen.HxlPlus;
-    using AET.Zigen.HxlPlus.ApiObjects;
+    using LANMERO.Unity.RestClient;
+    using LANMERO.Zigen.HxlPlus;
+    using LANMERO.Zigen.HxlPlus.ApiObjects;
     using Crestron.Logos.SplusLibrary;
     using Crestron.Logos.SplusObjects;
     using Crestron.SimplSharp;
@@ -441,5 +441,10 @@ namespace UserModule_ZIGEN_HXL_PLUS_2_5_0
         /// from the fields above.
         /// </summary>
         private SplusNVRAM _SplusNVRAM;
+        
+        public class SplusNVRAM : SplusStructureBase
+        {
+            public SplusNVRAM( SplusObject __caller__ ) : base( __caller__ ) {}
+        }
     }
 }
