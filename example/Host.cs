@@ -25,9 +25,6 @@ namespace Example
             outputs = Outputs();
         }
 
-        /// <summary>An output's value by name, e.g. "HDMI_OUT_F[2]"; text comes quoted.</summary>
-        public string this[string output] { get { return Outputs()[output]; } }
-
         /// <summary>Handles one line, "NAME VALUE" or "NAME[i] VALUE", and gives the outputs that changed.</summary>
         public List<string> Handle(string line)
         {
@@ -63,7 +60,8 @@ namespace Example
             return array.GetType().GetProperty("Item").GetValue(array, new object[] { index });
         }
 
-        private Dictionary<string, string> Outputs()
+        /// <summary>Every output's value by name, e.g. "HDMI_OUT_F[2]"; text comes quoted.</summary>
+        public Dictionary<string, string> Outputs()
         {
             Dictionary<string, string> values = new Dictionary<string, string>();
             foreach (FieldInfo field in module.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly))

@@ -302,10 +302,10 @@ private object MUTE_OnChange_6(Object __EventInfo__)
 }
 
 /// <summary>
-/// The toggle input flips the zone's current mute state in the library. Because this is a change
-/// event, the falling edge triggers it as well as the rising edge.
+/// The toggle input flips the zone's current mute state in the library. Like the other toggles it
+/// acts on the rising edge only, so a press and release flips mute once.
 /// </summary>
-private object MUTE_TOGGLE_OnChange_7(Object __EventInfo__)
+private object MUTE_TOGGLE_OnPush_7(Object __EventInfo__)
 
     { 
     SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;

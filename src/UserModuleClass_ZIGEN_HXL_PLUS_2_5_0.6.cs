@@ -361,10 +361,10 @@ namespace UserModule_ZIGEN_HXL_PLUS_2_5_0
                 m_DigitalInputList.Add( BASS_CUT_FREQ225__DigitalInput__ + i, BASS_CUT_FREQ225[i+1] );
             }
             
-            // The MUTE array and its TOGGLE, ON and OFF arrays are all wired to change handlers
-            // further down, not push handlers. Their handlers therefore run on both the rising and
-            // falling edge, unlike the surround, bass enhancement and high pass TOGGLE, ON and OFF
-            // arrays.
+            // The MUTE array and its ON and OFF arrays are wired to change handlers further down,
+            // not push handlers. Their handlers therefore run on both the rising and falling edge,
+            // unlike the surround, bass enhancement and high pass ON and OFF arrays. MUTE_TOGGLE,
+            // like every other toggle, gets a push handler.
             MUTE = new InOutArray<DigitalInput>( 12, this );
             for( uint i = 0; i < 12; i++ )
             {
@@ -964,14 +964,14 @@ namespace UserModule_ZIGEN_HXL_PLUS_2_5_0
             // Changing the selected output runs this handler, which by its name is where the
             // SELECTED_ feedback would follow the newly chosen output.
             AUDIO_SETTINGS_OUTPUT_SELECT.OnAnalogChange.Add( new Crestron.Logos.SplusObjects.InputChangeHandlerWrapper( AUDIO_SETTINGS_OUTPUT_SELECT_OnChange_5, false ) );
-            // All four mute arrays use change handlers. A mute TOGGLE, ON or OFF element therefore
+            // MUTE, MUTE_ON and MUTE_OFF use change handlers. A mute ON or OFF element therefore
             // runs its handler on release as well as on press, unlike the surround, bass
-            // enhancement and high pass counterparts.
+            // enhancement and high pass counterparts. MUTE_TOGGLE acts on the press only.
             for( uint i = 0; i < 12; i++ )
                 MUTE[i+1].OnDigitalChange.Add( new Crestron.Logos.SplusObjects.InputChangeHandlerWrapper( MUTE_OnChange_6, false ) );
             
             for( uint i = 0; i < 12; i++ )
-                MUTE_TOGGLE[i+1].OnDigitalChange.Add( new Crestron.Logos.SplusObjects.InputChangeHandlerWrapper( MUTE_TOGGLE_OnChange_7, false ) );
+                MUTE_TOGGLE[i+1].OnDigitalPush.Add( new Crestron.Logos.SplusObjects.InputChangeHandlerWrapper( MUTE_TOGGLE_OnPush_7, false ) );
             
             for( uint i = 0; i < 12; i++ )
                 MUTE_ON[i+1].OnDigitalChange.Add( new Crestron.Logos.SplusObjects.InputChangeHandlerWrapper( MUTE_ON_OnChange_8, false ) );
@@ -1155,8 +1155,8 @@ namespace UserModule_ZIGEN_HXL_PLUS_2_5_0
             SELECTED_SURROUND_LEVEL.OnAnalogChange.Add( new Crestron.Logos.SplusObjects.InputChangeHandlerWrapper( SELECTED_SURROUND_LEVEL_OnChange_84, false ) );
             SELECTED_VOLUME.OnAnalogChange.Add( new Crestron.Logos.SplusObjects.InputChangeHandlerWrapper( SELECTED_VOLUME_OnChange_85, false ) );
             // SELECTED_MUTE uses a change handler, while its TOGGLE, ON and OFF companions use
-            // push handlers. This differs from the per-output mute arrays, where all four are
-            // wired to change handlers.
+            // push handlers. This differs from the per-output MUTE_ON and MUTE_OFF arrays, which
+            // are wired to change handlers.
             SELECTED_MUTE.OnDigitalChange.Add( new Crestron.Logos.SplusObjects.InputChangeHandlerWrapper( SELECTED_MUTE_OnChange_86, false ) );
             SELECTED_MUTE_TOGGLE.OnDigitalPush.Add( new Crestron.Logos.SplusObjects.InputChangeHandlerWrapper( SELECTED_MUTE_TOGGLE_OnPush_87, false ) );
             SELECTED_MUTE_ON.OnDigitalPush.Add( new Crestron.Logos.SplusObjects.InputChangeHandlerWrapper( SELECTED_MUTE_ON_OnPush_88, false ) );
