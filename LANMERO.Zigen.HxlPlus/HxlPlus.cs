@@ -15,7 +15,7 @@ namespace LANMERO.Zigen.HxlPlus
     /// </summary>
     public class HxlPlus : LANMERO.Unity.RestClient.RestClient
     {
-        public const int AudioOutputs = 12;
+        private const int AudioOutputs = 12;
 
         private AudioSettings[] audioSettings = new AudioSettings[0];
 
@@ -66,7 +66,7 @@ namespace LANMERO.Zigen.HxlPlus
         public ushort IsHxl88 { get; set; }
 
         /// <summary>Video inputs and outputs of the model; the audio inputs are the same.</summary>
-        public int Ports { get { return IsHxl88 == 1 ? 8 : 4; } }
+        private int Ports { get { return IsHxl88 == 1 ? 8 : 4; } }
 
         public AudioSettings CurrentAudioSettings { get; private set; }
 

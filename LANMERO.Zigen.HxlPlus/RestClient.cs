@@ -20,7 +20,7 @@ namespace LANMERO.Unity.RestClient
         public ushort Debug { get; set; }
 
         /// <summary>Sends one request. Returns the JSON reply, or null after printing one error line.</summary>
-        public JObject Request(HttpMethod method, string path, JObject body)
+        internal JObject Request(HttpMethod method, string path, JObject body)
         {
             try
             {

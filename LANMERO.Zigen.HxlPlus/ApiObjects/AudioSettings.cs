@@ -55,7 +55,7 @@ namespace LANMERO.Zigen.HxlPlus.ApiObjects
         }
 
         /// <summary>The audio output number, 1..12.</summary>
-        public ushort Output { get; private set; }
+        internal ushort Output { get; private set; }
 
         public EqSetting Band115 { get; private set; }
         public EqSetting Band330 { get; private set; }
