@@ -28,7 +28,7 @@ namespace Example
         /// <summary>Handles one line, "NAME VALUE" or "NAME[i] VALUE", and gives the outputs that changed.</summary>
         public List<string> Handle(string line)
         {
-            Match match = Regex.Match(line, @"^\s*(\w+)(?:\[(\d+)\])?\s+(-?\d+)\s*$");
+            Match match = Regex.Match(line, @"^\s*(\w+)(?:\[(\d{1,2})\])?\s+(-?\d{1,5})\s*$");
             if (!match.Success)
             {
                 Console.WriteLine("expected NAME VALUE or NAME[i] VALUE, not: " + line);
