@@ -15,7 +15,7 @@ namespace LANMERO.Zigen.HxlPlus.ApiObjects
         private readonly HxlPlus hxl;
 
         /// <summary>The switcher's last reported settings, by their protocol names.</summary>
-        internal readonly Dictionary<string, JToken> Values = new Dictionary<string, JToken>();
+        private readonly Dictionary<string, JToken> values = new Dictionary<string, JToken>();
 
         public SetUshortOutputArrayDelegate SetMuteF = delegate { };
         public SetUshortOutputArrayDelegate SetVolumeF = delegate { };
@@ -97,10 +97,16 @@ namespace LANMERO.Zigen.HxlPlus.ApiObjects
         public void BassCutFreq200() { Send("bassCutFreq", 200); }
         public void BassCutFreq225() { Send("bassCutFreq", 225); }
 
-        private ushort Get(string key)
+        /// <summary>The switcher's last reported value of a setting, or null before it reported one.</summary>
+        internal JToken Known(string key)
         {
             JToken value;
-            return Values.TryGetValue(key, out value) ? (ushort)value : (ushort)0;
+            return values.TryGetValue(key, out value) ? value : null;
+        }
+
+        private ushort Get(string key)
+        {
+            return (ushort)(Known(key) ?? 0);
         }
 
         internal void Send(string key, JToken value)
@@ -113,7 +119,7 @@ namespace LANMERO.Zigen.HxlPlus.ApiObjects
         {
             JObject reply = hxl.Request(method, "audio/" + Output, body);
             if (reply == null) return;
-            foreach (JProperty setting in reply.Properties()) Values[setting.Name] = setting.Value;
+            foreach (JProperty setting in reply.Properties()) values[setting.Name] = setting.Value;
             Report(true);
         }
 
@@ -123,8 +129,8 @@ namespace LANMERO.Zigen.HxlPlus.ApiObjects
             bool toSelected = hxl.CurrentAudioSettings == this;
             void Out(string key, string choice, SetUshortOutputArrayDelegate array, SetUshortOutputDelegate single)
             {
-                JToken known;
-                if (!Values.TryGetValue(key, out known)) return;
+                JToken known = Known(key);
+                if (known == null) return;
                 ushort value = choice == null ? (ushort)known : (ushort)(known.ToString() == choice ? 1 : 0);
                 if (toArrays) array(Output, value);
                 if (toSelected) single(value);

@@ -1,7 +1,6 @@
 using System.Globalization;
 using Crestron.SimplSharp;
 using LANMERO.Unity.SimplSharp;
-using Newtonsoft.Json.Linq;
 
 namespace LANMERO.Zigen.HxlPlus.ApiObjects
 {
@@ -24,17 +23,13 @@ namespace LANMERO.Zigen.HxlPlus.ApiObjects
 
         public short Value
         {
-            get
-            {
-                JToken value;
-                return owner.Values.TryGetValue(key, out value) ? (short)value : (short)0;
-            }
+            get { return (short)(owner.Known(key) ?? 0); }
             set { owner.Send(key, value); }
         }
 
         internal void Report(bool toArrays, bool toSelected, SetShortOutputDelegate single, SetStringOutputDelegate singleText)
         {
-            if (!owner.Values.ContainsKey(key)) return;
+            if (owner.Known(key) == null) return;
             short value = Value;
             SimplSharpString text = new SimplSharpString(value.ToString(CultureInfo.InvariantCulture));
             if (toArrays)
